@@ -1,0 +1,6 @@
+namespace JiraApi.Entities
+{
+	public class WinTeams
+	{
+	}
+}
