@@ -26,7 +26,7 @@ namespace JiraApi.Entities
 		Done=321,
 
 	/// <summary>
-	/// Committed has no summary, unlike the other members.
+	/// Committed = 351
 	/// </summary>
 	Committed=351,
 
